@@ -654,7 +654,7 @@ namespace wordquiz_cs
             else { Console.WriteLine("不正解"); Console.Write("正解は "); Console.Write(rwd); Console.WriteLine(" です");  line += 1; }
 
             Console.Write("第"); Console.Write(line); Console.WriteLine("問");
-            qst = "eager"; rwd = "したがって";
+            qst = "eager"; rwd = "熱心な";
             Console.Write(qst); Console.Write(":"); rwd2 = Console.ReadLine();
             if (rwd2 == rwd) { Console.WriteLine("正解"); result += 1; line += 1; }
             else { Console.WriteLine("不正解"); Console.Write("正解は "); Console.Write(rwd); Console.WriteLine(" です"); line += 1; }
